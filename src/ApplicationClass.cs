@@ -284,7 +284,7 @@ namespace ViewDraw
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(54)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public virtual extern StringCollection DesignPaths([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Library, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string LevelString, [System.Runtime.InteropServices.InAttribute()] bool RecurseDown);
+        public virtual extern LISTSERVERLib.StringCollection DesignPaths([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Library, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string LevelString, [System.Runtime.InteropServices.InAttribute()] bool RecurseDown);
         
         /// <summary>
         /// The result is typed only as object (IDispatch). Callers must cast it or use late binding
@@ -427,7 +427,7 @@ namespace ViewDraw
         [System.Runtime.InteropServices.DispIdAttribute(84)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public virtual extern StringCollection ParamGetListNames([System.Runtime.InteropServices.InAttribute()] VdPromoteType which_param);
+        public virtual extern LISTSERVERLib.StringCollection ParamGetListNames([System.Runtime.InteropServices.InAttribute()] VdPromoteType which_param);
         
         /// <summary>
         /// Position is the VdAnnoPos enum, and Timestring is sent as text.
@@ -689,7 +689,7 @@ namespace ViewDraw
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(248)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
-        public virtual extern void ClearEEVMMode();
+        extern void IVdApp.ClearEEVMMode();
         
         /// <summary>
         /// The result is an int, not a bool. Callers should not cast it to bool without knowing the
@@ -851,5 +851,105 @@ namespace ViewDraw
         [System.Runtime.InteropServices.DispIdAttribute(276)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern IVdObjs DesignNets([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Library, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string EndSheet = "", [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string LevelString = "", [System.Runtime.InteropServices.InAttribute()] bool RecurseDown = true);
+        
+        public virtual extern event IVdAppEvents_StartupEventHandler Startup;
+        
+        public virtual extern event IVdAppEvents_ShutdownEventHandler Shutdown;
+        
+        public virtual extern event IVdAppEvents_ActivateViewEventHandler ActivateView;
+        
+        public virtual extern event IVdAppEvents_DeactivateViewEventHandler DeactivateView;
+        
+        public virtual extern event IVdAppEvents_BeforeDocumentOpenedEventHandler BeforeDocumentOpened;
+        
+        public virtual extern event IVdAppEvents_AfterDocumentOpenedEventHandler AfterDocumentOpened;
+        
+        public virtual extern event IVdAppEvents_DocumentSaveEventHandler DocumentSave;
+        
+        public virtual extern event IVdAppEvents_DocumentModifiedEventHandler DocumentModified;
+        
+        public virtual extern event IVdAppEvents_CreateObjectEventHandler CreateObject;
+        
+        public virtual extern event IVdAppEvents_SelectEventHandler Select;
+        
+        public virtual extern event IVdAppEvents_PaintEventHandler Paint;
+        
+        public virtual extern event IVdAppEvents_DeleteEventHandler Delete;
+        
+        public virtual extern event IVdAppEvents_MouseMovedEventHandler MouseMoved;
+        
+        public virtual extern event IVdAppEvents_CloseEventHandler Close;
+        
+        public virtual extern event IVdAppEvents_LockRequestEventHandler LockRequest;
+        
+        public virtual extern event IVdAppEvents_UnlockEventHandler Unlock;
+        
+        public virtual extern event IVdAppEvents_BeforeDocumentSaveEventHandler BeforeDocumentSave;
+        
+        public virtual extern event IVdAppEvents_AfterDocumentSaveEventHandler AfterDocumentSave;
+        
+        public virtual extern event IVdAppEvents_AfterSheetReadEventHandler AfterSheetRead;
+        
+        public virtual extern event IVdAppEvents_ActivateView2EventHandler ActivateView2;
+        
+        public virtual extern event IVdAppEvents_DeactivateView2EventHandler DeactivateView2;
+        
+        public virtual extern event IVdAppEvents_BlockModifiedEventHandler BlockModified;
+        
+        public virtual extern event IVdAppEvents_BeforeSaveAndCheckEventHandler BeforeSaveAndCheck;
+        
+        public virtual extern event IVdAppEvents_AfterSaveAndCheckEventHandler AfterSaveAndCheck;
+        
+        public virtual extern event IVdAppEvents_OatAddedEventHandler OatAdded;
+        
+        public virtual extern event IVdAppEvents_PaintRegionEventHandler PaintRegion;
+        
+        public virtual extern event IVdAppEvents_BeforePrintProjectEventHandler BeforePrintProject;
+        
+        public virtual extern event IVdAppEvents_AfterPrintProjectEventHandler AfterPrintProject;
+        
+        public virtual extern event IVdAppEvents_PrintFileEventHandler PrintFile;
+        
+        public virtual extern event IVdAppEvents_DocumentSaveAsEventHandler DocumentSaveAs;
+        
+        public virtual extern event IVdAppEvents_ProjectModifiedEventHandler ProjectModified;
+        
+        public virtual extern event IVdAppEvents_ConstraintsModeChangedEventHandler ConstraintsModeChanged;
+        
+        public virtual extern event IVdAppEvents_DocumentCloseEventHandler DocumentClose;
+        
+        public virtual extern event IVdAppEvents_ITCCommandEventHandler ITCCommand;
+        
+        public virtual extern event IVdAppEvents_SymbolPreviewedEventHandler SymbolPreviewed;
+        
+        public virtual extern event IVdAppEvents_SourceDocumentSaveEventHandler SourceDocumentSave;
+        
+        public virtual extern event IVdAppEvents_AfterSheetReReadEventHandler AfterSheetReRead;
+        
+        public virtual extern event IVdAppEvents_BeforeProjectModifiedEventHandler BeforeProjectModified;
+        
+        public virtual extern event IVdAppEvents_SourceFileModifiedEventHandler SourceFileModified;
+        
+        public virtual extern event IVdAppEvents_ProjectChangedEventHandler ProjectChanged;
+        
+        public virtual extern event IVdAppEvents_BeforeProjectChangedEventHandler BeforeProjectChanged;
+        
+        public virtual extern event IVdAppEvents_ClearEEVMModeEventHandler ClearEEVMMode;
+        
+        public virtual extern event IVdAppEvents_CentralLibraryChangedEventHandler CentralLibraryChanged;
+        
+        public virtual extern event IVdAppEvents_SearchPathSchemeChangedEventHandler SearchPathSchemeChanged;
+        
+        public virtual extern event IVdAppEvents_BeforeFAStartedEventHandler BeforeFAStarted;
+        
+        public virtual extern event IVdAppEvents_AfterFAFinishedEventHandler AfterFAFinished;
+        
+        public virtual extern event IVdAppEvents_SettingsChangedEventHandler SettingsChanged;
+        
+        public virtual extern event IVdAppEvents_CreateICTObjectEventHandler CreateICTObject;
+        
+        public virtual extern event IVdAppEvents_ProjectClosedEventHandler ProjectClosed;
+        
+        public virtual extern event IVdAppEvents_SymbolUpdateStartedEventHandler SymbolUpdateStarted;
     }
 }

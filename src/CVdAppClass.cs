@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using KeyBindSvr;
-using CommandBarSvr;
 using LISTSERVERLib;
 
 namespace ViewDraw
@@ -254,7 +253,7 @@ namespace ViewDraw
 		[TypeLibFunc(0x40), DispId(0xf7), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void EnableEEVMMode([In, MarshalAs(UnmanagedType.BStr)] string eevmDataFile);
 		[TypeLibFunc(0x40), DispId(0xf8), MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern void ClearEEVMMode();
+		extern void IVdApp.ClearEEVMMode();
 		[DispId(0xf9), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern int IsEEVMModeEnabled();
 		[DispId(0xfc), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
@@ -313,5 +312,56 @@ namespace ViewDraw
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x114)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern IVdObjs DesignNets([In, MarshalAs(UnmanagedType.BStr)] string Library, [In, MarshalAs(UnmanagedType.BStr)] string Name, [In, MarshalAs(UnmanagedType.BStr), Optional(), DefaultParameterValue("")] string EndSheet, [In, MarshalAs(UnmanagedType.BStr), DefaultParameterValue(""), Optional] string LevelString, [DefaultParameterValue(true), In, Optional] bool RecurseDown);
+		// Events
+		public virtual extern event IVdAppEvents_StartupEventHandler Startup;
+		public virtual extern event IVdAppEvents_ShutdownEventHandler Shutdown;
+		public virtual extern event IVdAppEvents_ActivateViewEventHandler ActivateView;
+		public virtual extern event IVdAppEvents_DeactivateViewEventHandler DeactivateView;
+		public virtual extern event IVdAppEvents_BeforeDocumentOpenedEventHandler BeforeDocumentOpened;
+		public virtual extern event IVdAppEvents_AfterDocumentOpenedEventHandler AfterDocumentOpened;
+		public virtual extern event IVdAppEvents_DocumentSaveEventHandler DocumentSave;
+		public virtual extern event IVdAppEvents_DocumentModifiedEventHandler DocumentModified;
+		public virtual extern event IVdAppEvents_CreateObjectEventHandler CreateObject;
+		public virtual extern event IVdAppEvents_SelectEventHandler Select;
+		public virtual extern event IVdAppEvents_PaintEventHandler Paint;
+		public virtual extern event IVdAppEvents_DeleteEventHandler Delete;
+		public virtual extern event IVdAppEvents_MouseMovedEventHandler MouseMoved;
+		public virtual extern event IVdAppEvents_CloseEventHandler Close;
+		public virtual extern event IVdAppEvents_LockRequestEventHandler LockRequest;
+		public virtual extern event IVdAppEvents_UnlockEventHandler Unlock;
+		public virtual extern event IVdAppEvents_BeforeDocumentSaveEventHandler BeforeDocumentSave;
+		public virtual extern event IVdAppEvents_AfterDocumentSaveEventHandler AfterDocumentSave;
+		public virtual extern event IVdAppEvents_AfterSheetReadEventHandler AfterSheetRead;
+		public virtual extern event IVdAppEvents_ActivateView2EventHandler ActivateView2;
+		public virtual extern event IVdAppEvents_DeactivateView2EventHandler DeactivateView2;
+		public virtual extern event IVdAppEvents_BlockModifiedEventHandler BlockModified;
+		public virtual extern event IVdAppEvents_BeforeSaveAndCheckEventHandler BeforeSaveAndCheck;
+		public virtual extern event IVdAppEvents_AfterSaveAndCheckEventHandler AfterSaveAndCheck;
+		public virtual extern event IVdAppEvents_OatAddedEventHandler OatAdded;
+		public virtual extern event IVdAppEvents_PaintRegionEventHandler PaintRegion;
+		public virtual extern event IVdAppEvents_BeforePrintProjectEventHandler BeforePrintProject;
+		public virtual extern event IVdAppEvents_AfterPrintProjectEventHandler AfterPrintProject;
+		public virtual extern event IVdAppEvents_PrintFileEventHandler PrintFile;
+		public virtual extern event IVdAppEvents_DocumentSaveAsEventHandler DocumentSaveAs;
+		public virtual extern event IVdAppEvents_ProjectModifiedEventHandler ProjectModified;
+		public virtual extern event IVdAppEvents_ConstraintsModeChangedEventHandler ConstraintsModeChanged;
+		public virtual extern event IVdAppEvents_DocumentCloseEventHandler DocumentClose;
+		public virtual extern event IVdAppEvents_ITCCommandEventHandler ITCCommand;
+		public virtual extern event IVdAppEvents_SymbolPreviewedEventHandler SymbolPreviewed;
+		public virtual extern event IVdAppEvents_SourceDocumentSaveEventHandler SourceDocumentSave;
+		public virtual extern event IVdAppEvents_AfterSheetReReadEventHandler AfterSheetReRead;
+		public virtual extern event IVdAppEvents_BeforeProjectModifiedEventHandler BeforeProjectModified;
+		public virtual extern event IVdAppEvents_SourceFileModifiedEventHandler SourceFileModified;
+		public virtual extern event IVdAppEvents_ProjectChangedEventHandler ProjectChanged;
+		public virtual extern event IVdAppEvents_BeforeProjectChangedEventHandler BeforeProjectChanged;
+		public virtual extern event IVdAppEvents_ClearEEVMModeEventHandler ClearEEVMMode;
+		public virtual extern event IVdAppEvents_CentralLibraryChangedEventHandler CentralLibraryChanged;
+		public virtual extern event IVdAppEvents_SearchPathSchemeChangedEventHandler SearchPathSchemeChanged;
+		public virtual extern event IVdAppEvents_BeforeFAStartedEventHandler BeforeFAStarted;
+		public virtual extern event IVdAppEvents_AfterFAFinishedEventHandler AfterFAFinished;
+		public virtual extern event IVdAppEvents_SettingsChangedEventHandler SettingsChanged;
+		public virtual extern event IVdAppEvents_CreateICTObjectEventHandler CreateICTObject;
+		public virtual extern event IVdAppEvents_ProjectClosedEventHandler ProjectClosed;
+		public virtual extern event IVdAppEvents_SymbolUpdateStartedEventHandler SymbolUpdateStarted;
 	}
 }

@@ -1144,5 +1144,11 @@ namespace ViewDraw
         [DispId(32)]
         [TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern void AddMissingPorts();
+        
+        public virtual extern event IVdViewEvents_OnSelectEventHandler OnSelect;
+        
+        public virtual extern event IVdViewEvents_OnModifyEventHandler OnModify;
+        
+        public virtual extern event IVdViewEvents_OnActivateEventHandler OnActivate;
     }
 }

@@ -834,5 +834,23 @@ namespace ViewDraw
             // is added.
             this.m_ConnectionPointContainer = (IConnectionPointContainer) RCWconnectionPointContainerRef;
         }
+
+        event IVdViewEvents_OnSelectEventHandler IVdViewEvents_Event.OnSelect
+        {
+            add { this.add_OnSelect(value); }
+            remove { this.remove_OnSelect(value); }
+        }
+
+        event IVdViewEvents_OnModifyEventHandler IVdViewEvents_Event.OnModify
+        {
+            add { this.add_OnModify(value); }
+            remove { this.remove_OnModify(value); }
+        }
+
+        event IVdViewEvents_OnActivateEventHandler IVdViewEvents_Event.OnActivate
+        {
+            add { this.add_OnActivate(value); }
+            remove { this.remove_OnActivate(value); }
+        }
     }
 }
