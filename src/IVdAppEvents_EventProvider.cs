@@ -319,11 +319,29 @@ namespace ViewDraw
         }
 
         /// <summary>
-        /// Like the view provider's Dispose, this only suppresses finalization and leaves every
-        /// sink advised.
+        /// Like the view provider's Dispose, this unadvises every sink still held and releases
+        /// the connection point.
         /// </summary>
         public void Dispose()
         {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (IVdAppEvents_SinkHelper helper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
 

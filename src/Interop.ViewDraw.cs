@@ -682,11 +682,29 @@ namespace ViewDraw
         }
 
         /// <summary>
-        /// Dispose only suppresses finalization. It does not unadvise any sinks or release the
-        /// connection point, so subscriptions still held at that moment stay connected.
+        /// Dispose unadvises every sink still held and releases the connection point, so no
+        /// handler is called after it.
         /// </summary>
         public void Dispose()
         {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (IVdViewEvents_SinkHelper helper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
 

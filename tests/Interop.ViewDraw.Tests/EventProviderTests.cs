@@ -139,6 +139,30 @@ namespace ViewDraw.Tests
             Assert.Equal(1, activated);
         }
 
+        [Fact]
+        public void DisposingAProviderUnadvisesEverySinkStillAdvised()
+        {
+            var viewTool = new EventSource(typeof(IVdViewEvents));
+            var view = Provider<IVdViewEvents_Event>(viewTool);
+            view.OnActivate += () => this.calls.Add("activated");
+            view.OnSelect += v => this.calls.Add("selected");
+            var appTool = new EventSource(typeof(IVdAppEvents));
+            var app = Provider<IVdAppEvents_Event>(appTool);
+            app.AfterDocumentOpened += this.Opened;
+            app.MouseMoved += this.Moved;
+
+            // Dispose ends with Marshal.ReleaseComObject, which throws here: the stand-in is no
+            // runtime wrapper of a COM object, and this platform has no COM.
+            Record.Exception(() => ((IDisposable) view).Dispose());
+            Record.Exception(() => ((IDisposable) app).Dispose());
+
+            Assert.Empty(viewTool.Cookies);
+            Assert.Empty(appTool.Cookies);
+            viewTool.Raise("OnActivate");
+            appTool.Raise("MouseMoved", 0, 1, 2);
+            Assert.Empty(this.calls);
+        }
+
         /// <summary>
         /// Stands for a view or block of the tool's. The handlers only pass it on.
         /// </summary>
