@@ -76,11 +76,11 @@ namespace ViewDraw
             }
         }
 
-        public void ITCCommand(int infoCode, string param)
+        public void ITCCommand(int command, string commandString)
         {
             if (this.m_ITCCommandDelegate != null)
             {
-                this.m_ITCCommandDelegate(infoCode, param);
+                this.m_ITCCommandDelegate(command, commandString);
             }
         }
 
@@ -244,19 +244,19 @@ namespace ViewDraw
             }
         }
 
-        public void BeforeDocumentOpened(VdDataType dataType, string p1, string p2)
+        public void BeforeDocumentOpened(VdDataType dataType, string libraryAlias, string name)
         {
             if (this.m_BeforeDocumentOpenedDelegate != null)
             {
-                this.m_BeforeDocumentOpenedDelegate(dataType, p1, p2);
+                this.m_BeforeDocumentOpenedDelegate(dataType, libraryAlias, name);
             }
         }
 
-        public void AfterDocumentOpened(VdDataType dataType, string p1, string p2)
+        public void AfterDocumentOpened(VdDataType dataType, string libraryAlias, string name)
         {
             if (this.m_AfterDocumentOpenedDelegate != null)
             {
-                this.m_AfterDocumentOpenedDelegate(dataType, p1, p2);
+                this.m_AfterDocumentOpenedDelegate(dataType, libraryAlias, name);
             }
         }
 
@@ -308,11 +308,11 @@ namespace ViewDraw
             }
         }
 
-        public void MouseMoved(int xPos, int yPos, int buttonState)
+        public void MouseMoved(int flags, int x, int y)
         {
             if (this.m_MouseMovedDelegate != null)
             {
-                this.m_MouseMovedDelegate(xPos, yPos, buttonState);
+                this.m_MouseMovedDelegate(flags, x, y);
             }
         }
 
@@ -360,11 +360,11 @@ namespace ViewDraw
             }
         }
 
-        public void AfterSheetRead(VdDataType dataType, string p1, string p2)
+        public void AfterSheetRead(VdDataType dataType, string libraryAlias, string name)
         {
             if (this.m_AfterSheetReadDelegate != null)
             {
-                this.m_AfterSheetReadDelegate(dataType, p1, p2);
+                this.m_AfterSheetReadDelegate(dataType, libraryAlias, name);
             }
         }
 
@@ -396,11 +396,11 @@ namespace ViewDraw
         /// The data object is forwarded without being inspected or converted, so the handler must
         /// know the type the application sends.
         /// </summary>
-        public void BeforeSaveAndCheck(object dataValues)
+        public void BeforeSaveAndCheck(object reserved)
         {
             if (this.m_BeforeSaveAndCheckDelegate != null)
             {
-                this.m_BeforeSaveAndCheckDelegate(dataValues);
+                this.m_BeforeSaveAndCheckDelegate(reserved);
             }
         }
 
@@ -424,19 +424,19 @@ namespace ViewDraw
         /// The view and the four edges are passed on exactly as the application sends them. Nothing
         /// here orders or clips the rectangle.
         /// </summary>
-        public void PaintRegion(IVdView vdView, int left, int top, int right, int bottom)
+        public void PaintRegion(IVdView vdView, int lowerLeftX, int lowerLeftY, int upperRightX, int upperRightY)
         {
             if (this.m_PaintRegionDelegate != null)
             {
-                this.m_PaintRegionDelegate(vdView, left, top, right, bottom);
+                this.m_PaintRegionDelegate(vdView, lowerLeftX, lowerLeftY, upperRightX, upperRightY);
             }
         }
 
-        public void BeforePrintProject(string projName)
+        public void BeforePrintProject(string fileList)
         {
             if (this.m_BeforePrintProjectDelegate != null)
             {
-                this.m_BeforePrintProjectDelegate(projName);
+                this.m_BeforePrintProjectDelegate(fileList);
             }
         }
 
@@ -448,31 +448,30 @@ namespace ViewDraw
             }
         }
 
-        public void PrintFile(string p1, string p2, string p3)
+        public void PrintFile(string blockName, string path, string topBlock)
         {
             if (this.m_PrintFileDelegate != null)
             {
-                this.m_PrintFileDelegate(p1, p2, p3);
+                this.m_PrintFileDelegate(blockName, path, topBlock);
             }
         }
 
-        public void DocumentSaveAs(string projPath, string oldName)
+        public void DocumentSaveAs(string library, string name)
         {
             if (this.m_DocumentSaveAsDelegate != null)
             {
-                this.m_DocumentSaveAsDelegate(projPath, oldName);
+                this.m_DocumentSaveAsDelegate(library, name);
             }
         }
 
         /// <summary>
-        /// The flag from the application is passed through unchanged, so handlers can tell the
-        /// project becoming modified apart from it becoming unmodified.
+        /// The NewProject flag from the application is passed through unchanged.
         /// </summary>
-        public void ProjectModified(bool modified)
+        public void ProjectModified(bool newProject)
         {
             if (this.m_ProjectModifiedDelegate != null)
             {
-                this.m_ProjectModifiedDelegate(modified);
+                this.m_ProjectModifiedDelegate(newProject);
             }
         }
 
