@@ -347,10 +347,8 @@ namespace ViewDraw
 
         private void Init()
         {
-            IConnectionPoint connectionPoint = null;
             Guid guid = typeof(IVdAppEvents).GUID;
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-            this.m_ConnectionPoint = connectionPoint;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -368,9 +366,7 @@ namespace ViewDraw
                     this.Init();
                 }
                 IVdAppEvents_SinkHelper item = new IVdAppEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(item, out pdwCookie);
-                item.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(item, out item.m_dwCookie);
                 setDelegate(item);
                 this.m_aEventSinkHelpers.Add(item);
             }

@@ -618,12 +618,10 @@ namespace ViewDraw
                     this.Init();
                 }
                 IVdViewEvents_SinkHelper item = new IVdViewEvents_SinkHelper();
-                int pdwCookie = 0;
-                // Advise runs before the cookie and the handler are stored, so if it throws,
-                // nothing is added to the list and no subscription is left half-recorded. The
-                // cookie it returns is the only key Unadvise accepts later.
-                this.m_ConnectionPoint.Advise(item, out pdwCookie);
-                item.m_dwCookie = pdwCookie;
+                // Advise runs before the handler is stored and the sink is listed, so if it
+                // throws, nothing is added to the list and no subscription is left half-recorded.
+                // The cookie it returns is the only key Unadvise accepts later.
+                this.m_ConnectionPoint.Advise(item, out item.m_dwCookie);
                 // Each subscription gets its own sink with exactly one delegate set. Unsubscribing
                 // therefore means finding that one sink and unadvising its cookie, and other
                 // handlers on the same connection point stay connected.
@@ -646,9 +644,7 @@ namespace ViewDraw
                     this.Init();
                 }
                 IVdViewEvents_SinkHelper item = new IVdViewEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(item, out pdwCookie);
-                item.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(item, out item.m_dwCookie);
                 item.m_OnModifyDelegate = handler;
                 this.m_aEventSinkHelpers.Add(item);
             }
@@ -668,9 +664,7 @@ namespace ViewDraw
                     this.Init();
                 }
                 IVdViewEvents_SinkHelper item = new IVdViewEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(item, out pdwCookie);
-                item.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(item, out item.m_dwCookie);
                 item.m_OnActivateDelegate = handler;
                 this.m_aEventSinkHelpers.Add(item);
             }
@@ -709,7 +703,6 @@ namespace ViewDraw
 
         private void Init()
         {
-            IConnectionPoint connectionPoint = null;
             // This identifies the outgoing interface the sinks implement. FindConnectionPoint has
             // to be given that same interface identity, or it will not return the point these
             // sinks are advised on.
@@ -717,8 +710,7 @@ namespace ViewDraw
             // If the container has no connection point for this identity, FindConnectionPoint
             // fails with a COM error that surfaces as an exception. Because Init runs inside the
             // add method's try block, the lock is still released through the finally.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint) connectionPoint;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             // A new empty list is created each time the connection point is reacquired. Any sinks
             // left in an earlier list have already been unadvised by then.
             this.m_aEventSinkHelpers = new ArrayList();
