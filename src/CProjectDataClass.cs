@@ -29,11 +29,11 @@ namespace ViewDraw
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetProjectFilePath();
         /// <summary>
-        /// TypeLibFunc 0x40 marks the member hidden in the type library; it is still callable, and
+        /// FHidden marks the member hidden in the type library; it is still callable, and
         /// its DispId must stay unchanged.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(6), TypeLibFunc(0x40)]
+        [DispId(6), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetSnapshotName();
         /// <summary>
@@ -107,18 +107,18 @@ namespace ViewDraw
         [DispId(0x18)]
         public virtual extern void SetSearchPathScheme([In, MarshalAs(UnmanagedType.BStr)] string sSearchPathScheme, [In, MarshalAs(UnmanagedType.BStr)] string siCDBDesign);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x19), TypeLibFunc(0x40)]
+        [DispId(0x19), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetiCDBServerName();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x1a), TypeLibFunc(0x40)]
+        [DispId(0x1a), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void SetiCDBServerName([In, MarshalAs(UnmanagedType.BStr)] string siCDBServerName);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x1b), TypeLibFunc(0x40)]
+        [DispId(0x1b), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetiCDBServerPortsFilePath([In] bool resolveSoftPrefix);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x1c), TypeLibFunc(0x40)]
+        [DispId(0x1c), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void SetiCDBServerPortsFilePath([In, MarshalAs(UnmanagedType.BStr)] string siCDBServerPortsFilePath);
         /// <summary>
         /// Attribute order within a member does not matter; only the DispId value binds the call.
@@ -131,7 +131,7 @@ namespace ViewDraw
         [DispId(30)]
         public virtual extern void SetBusContentsFilePath([In, MarshalAs(UnmanagedType.BStr)] string sBusContentsFilePath);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x1f), TypeLibFunc(0x40)]
+        [DispId(0x1f), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetFrontEndSnapshot();
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -145,7 +145,7 @@ namespace ViewDraw
         [DispId(0x22)]
         public virtual extern void SetPCBDesignPath([In, MarshalAs(UnmanagedType.BStr)] string sPCBDesignPath, [In, MarshalAs(UnmanagedType.BStr)] string siCDBDesign);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x23), TypeLibFunc(0x40)]
+        [DispId(0x23), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IODProjectData GetIODProjectData();
         /// <summary>
@@ -162,22 +162,22 @@ namespace ViewDraw
         [DispId(0x26)]
         public virtual extern bool RenameiCDBDesign([In, MarshalAs(UnmanagedType.BStr)] string sOldName, [In, MarshalAs(UnmanagedType.BStr)] string sNewName);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(0x40), DispId(0x27)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x27)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetFlowType();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(0x40), DispId(40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(40)]
         public virtual extern void SetFlowType([In, MarshalAs(UnmanagedType.BStr)] string sFlowType);
         /// <summary>
         /// The slot count from this call gives the slot values to pass to GetPinNumbers for the
         /// same partition, symbol and part number.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(0x40), DispId(0x29)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x29)]
         public virtual extern int GetSlotsCount([In, MarshalAs(UnmanagedType.BStr)] string sPartitionName, [In, MarshalAs(UnmanagedType.BStr)] string sSymbolName, [In, MarshalAs(UnmanagedType.BStr)] string sPartNumber);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [TypeLibFunc(0x40), DispId(0x2a)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x2a)]
         public virtual extern IStringList GetPinNumbers([In, MarshalAs(UnmanagedType.BStr)] string sPartitionName, [In, MarshalAs(UnmanagedType.BStr)] string sSymbolName, [In, MarshalAs(UnmanagedType.BStr)] string sPartNumber, [In] int lSlot);
         /// <summary>
         /// These two members carry no DispId, so they rely on their vtable position alone; moving

@@ -8,8 +8,8 @@ namespace ViewDraw
 	/// CVdBlockClass
 	/// </summary>
 	[Guid("AE729485-9683-11CE-8246-00001B4D36B5")]
-	[TypeLibType((short) 18)]
-	[ClassInterface((short) 0)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	public class CVdBlockClass: IVdBlock, CVdBlock
 	{
@@ -49,12 +49,12 @@ namespace ViewDraw
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern IVdCircle AddCircle([In]System.Int32 Centerx, [In]System.Int32 Centery, [In]System.Int32 Radius);
 		/// <summary>
-		/// TypeLibFunc value 64 marks this member as hidden in the type library; it can still be
+		/// FHidden marks this member as hidden in the type library; it can still be
 		/// called from .NET like any other member.
 		/// </summary>
 		[DispId(18)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short) 64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern IVdComp AddComponent([In, MarshalAs(UnmanagedType.BStr)]string SymbolName, [In]System.Int32 Locationx, [In]System.Int32 Locationy);
 		[DispId(19)]
@@ -86,7 +86,7 @@ namespace ViewDraw
 		public virtual extern System.Boolean ChangeComponent([In, MarshalAs(UnmanagedType.BStr)]string OldComp, [In, MarshalAs(UnmanagedType.BStr)]string NewComp);
 		[DispId(25)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short) 64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern IVdComp AddComponentMoveMode([In, MarshalAs(UnmanagedType.BStr)]string SymbolName, [In]System.Int32 InitialLocationX, [In]System.Int32 InitialLocationY);
 		/// <summary>
@@ -152,7 +152,7 @@ namespace ViewDraw
 		public virtual extern System.Boolean ChangeComponentPreserveRefdes([In, MarshalAs(UnmanagedType.BStr)]string OldComp, [In, MarshalAs(UnmanagedType.BStr)]string NewComp);
 		[DispId(43)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short) 64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		public virtual extern string GetPackagedAttributeValues([In, MarshalAs(UnmanagedType.BStr)]string ObjectName, [In]VdObjectType ObjectType, [In, MarshalAs(UnmanagedType.BStr)]string AttributeNameList);
 		/// <summary>
@@ -162,24 +162,24 @@ namespace ViewDraw
 		/// </summary>
 		[DispId(44)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short) 64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern System.Boolean SetPackagedAttributeValue([In, MarshalAs(UnmanagedType.BStr)]string ObjectName, [In]VdObjectType ObjectType, [In, MarshalAs(UnmanagedType.BStr)]string AttributeName, [In, MarshalAs(UnmanagedType.BStr)]string AttributeValue, [In]System.Boolean IsOat, [In]System.Boolean SyncCms);
 		[DispId(45)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short) 64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern System.Boolean DeletePackagedAttribute([In, MarshalAs(UnmanagedType.BStr)]string ObjectName, [In]VdObjectType ObjectType, [In, MarshalAs(UnmanagedType.BStr)]string AttributeName, [In]System.Boolean SyncCms);
 		[DispId(46)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short) 64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		public virtual extern string GetAttributeValues([In, MarshalAs(UnmanagedType.BStr)]string ObjectName, [In]VdObjectType ObjectType, [In, MarshalAs(UnmanagedType.BStr)]string AttributeNameList);
 		[DispId(47)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short) 64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern System.Boolean SetAttributeValue([In, MarshalAs(UnmanagedType.BStr)]string ObjectName, [In]VdObjectType ObjectType, [In, MarshalAs(UnmanagedType.BStr)]string AttributeName, [In, MarshalAs(UnmanagedType.BStr)]string AttributeValue, [In]System.Boolean IsOat);
 		[DispId(48)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short) 64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern System.Boolean DeleteAttribute([In, MarshalAs(UnmanagedType.BStr)]string ObjectName, [In]VdObjectType ObjectType, [In, MarshalAs(UnmanagedType.BStr)]string AttributeName);
 		[DispId(49)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -187,7 +187,7 @@ namespace ViewDraw
 		public virtual extern string GetPackagedName([In, MarshalAs(UnmanagedType.BStr)]string GraphicalName, [In]VdObjectType ObjectType);
 		[DispId(51)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short) 64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern IVdComp AddComponentMoveModeEx([In, MarshalAs(UnmanagedType.BStr)]string SymbolName, [In]System.Int32 InitialLocationX, [In]System.Int32 InitialLocationY, [In]System.Boolean bAddNets, [In]System.Boolean bLabelNets);
 		/// <summary>
@@ -196,15 +196,15 @@ namespace ViewDraw
 		/// </summary>
 		[DispId(52)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short) 64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void StartUndoTransaction();
 		[DispId(53)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short) 64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void EndUndoTransaction();
 		[DispId(55)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short) 64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern System.Boolean CheckIfWirUpToDateWithCDB();
 		/// <summary>
 		/// Takes an origin plus width and height, whereas AddBox takes two corners; mixing the two
@@ -212,7 +212,7 @@ namespace ViewDraw
 		/// </summary>
 		[DispId(56)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short) 64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void SetBoundingBox([In]System.Int32 OriginX, [In]System.Int32 OriginY, [In]System.Int32 Width, [In]System.Int32 Height);
 		[DispId(57)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -236,7 +236,7 @@ namespace ViewDraw
 		/// </summary>
 		[DispId(62)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short) 64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern System.Boolean IsValid();
 	}
 }

@@ -8,8 +8,8 @@ namespace ViewDraw
 	/// CVdBoxClass
 	/// </summary>
 	[Guid("AE729487-9683-11CE-8246-00001B4D36B5")]
-	[TypeLibType((short) 18)]
-	[ClassInterface((short) 0)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	public class CVdBoxClass: IVdBox, CVdBox
 	{
@@ -19,7 +19,7 @@ namespace ViewDraw
 		/// </summary>
 		[DispId(6)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short) 64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void _SetSelected([In]System.Int32 Flag);
 		[DispId(7)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -34,11 +34,11 @@ namespace ViewDraw
 		/// </summary>
 		[DispId(9)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short) 64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern int _GetColor();
 		[DispId(10)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short) 64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void _SetColor([In]System.Int32 newColor);
 		[DispId(13)]
 		[MethodImpl(MethodImplOptions.InternalCall)]

@@ -8,8 +8,8 @@ namespace ViewDraw
 	/// CVdCircleClass
 	/// </summary>
 	[Guid("AE729489-9683-11CE-8246-00001B4D36B5")]
-	[TypeLibType((short)18)]
-	[ClassInterface((short)0)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	public class CVdCircleClass : IVdCircle, CVdCircle
 	{
@@ -17,7 +17,7 @@ namespace ViewDraw
 		/// DispIds here do not match the box class, for example _SetSelected is 6 on the box but 7
 		/// on the circle, so the numbers cannot be copied between the two classes.
 		/// </summary>
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(7)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void _SetSelected([In] int Flag);
@@ -35,12 +35,12 @@ namespace ViewDraw
 		/// On the circle, _SetColor is 10 and _GetColor is 11, the opposite of their order on the
 		/// box, where _GetColor is 9 and _SetColor is 10.
 		/// </summary>
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(10)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void _SetColor([In] int newColor);
 		[DispId(11)]
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern int _GetColor();
 		[DispId(14)]

@@ -12,18 +12,18 @@ namespace ViewDraw
     /// dual, which means calls go through the native vtable slot by slot. Methods must therefore
     /// stay in exactly this declaration order. Inserting, removing or reordering a member shifts
     /// every later slot, and calls then land on the wrong native function with no compile-time
-    /// error. TypeLibType 4160 is 0x1000 | 0x40, the dispatchable and dual type-library flags. The
+    /// error. TypeLibType carries the dispatchable and dual type-library flags. The
     /// Guid must match the native interface ID, or the cast from the COM object fails.
     /// </summary>
-    [ComImport, Guid("EA4ABD71-84B0-11CE-8237-00001B4D36B5"), TypeLibType((short) 4160)]
+    [ComImport, Guid("EA4ABD71-84B0-11CE-8237-00001B4D36B5"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVdApp
     {
         /// <summary>
         /// Every member carries MethodImplOptions.InternalCall because COM import members have no
         /// managed body. DispId values serve late-bound IDispatch callers and must match the native
         /// type library. Changing one breaks scripted clients even though vtable calls still work.
-        /// TypeLibFunc 0x40, used on many members below, is the hidden flag, so those members are
-        /// left out of type-library browsers but can still be called.
+        /// FHidden, used on many members below, leaves those members out of type-library
+        /// browsers, but they can still be called.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(226)]
         void Quit();
@@ -32,7 +32,7 @@ namespace ViewDraw
         /// through IDispatch. A plain managed object without COM visibility cannot be marshalled
         /// here. Flags selects which notifications the advisor receives.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(11), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(11), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool SetClientAdvisor([In, MarshalAs(UnmanagedType.IDispatch)] object Advisor, [In] VdNotifyFlag Flags);
         /// <summary>
         /// bool parameters and returns on this COM interface marshal as VARIANT_BOOL by default,
@@ -50,12 +50,12 @@ namespace ViewDraw
         /// Strings returned as BStr are freed by the marshaller after being copied into a managed
         /// string, so callers own nothing native.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(239), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(239), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetLastErrorString();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(240), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(240), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int GetLastErrorId();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xd3), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xd3), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool SetEnvVariable([In, MarshalAs(UnmanagedType.BStr)] string pName, [In, MarshalAs(UnmanagedType.BStr)] string pValue);
         /// <summary>
         /// Both paths travel as BSTRs. A null C# string passes a null BSTR rather than an empty
@@ -65,60 +65,60 @@ namespace ViewDraw
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcb)]
         int Initialize([In, MarshalAs(UnmanagedType.BStr)] string WDIRPath, [In, MarshalAs(UnmanagedType.BStr)] string LicensePath);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(20), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(20), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         VdObjectType GetTypeFromIDispatch([In, MarshalAs(UnmanagedType.IDispatch)] object Dispatch);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x15)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x15)]
         bool UserControl();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x16)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x16)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string Guid();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)]
         void Activate();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1d), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1d), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool ExecuteCommand([In, MarshalAs(UnmanagedType.BStr)] string CommandString);
         /// <summary>
         /// pDispatch is marshalled as IDispatch and held by the native side after the call returns.
         /// Keep the managed object alive until UnregisterOLECommand is called with the same name,
         /// or the callback target may be collected while it is still registered.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x21), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x21), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool RegisterOLECommand([In, MarshalAs(UnmanagedType.BStr)] string CommandName, [In, MarshalAs(UnmanagedType.BStr)] string CommandDescription, [In] bool bModifiesData, [In, MarshalAs(UnmanagedType.IDispatch)] object pDispatch);
         /// <summary>
         /// Pass the same dispatch object that was given to RegisterOLECommand for this CommandName.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x24)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x24)]
         bool UnregisterOLECommand([In, MarshalAs(UnmanagedType.BStr)] string CommandName, [In, MarshalAs(UnmanagedType.IDispatch)] object ClientDispatch);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x25)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x25)]
         bool DataObjExists([In, MarshalAs(UnmanagedType.BStr)] string Library, [In, MarshalAs(UnmanagedType.BStr)] string Name, [In, MarshalAs(UnmanagedType.BStr)] string Extension, [In] VdObjectClass Class);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x26), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x26), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string DataObjGetPath([In, MarshalAs(UnmanagedType.BStr)] string Library, [In, MarshalAs(UnmanagedType.BStr)] string Name, [In, MarshalAs(UnmanagedType.BStr)] string Extension, [In] VdObjectClass Class);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x27), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x27), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void ParamAddListName([In] VdPromoteType which_param, [In, MarshalAs(UnmanagedType.BStr)] string new_name);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2a), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2a), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool CommandEnable([In, MarshalAs(UnmanagedType.BStr)] string CommandName);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2b), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2b), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool CommandDisable([In, MarshalAs(UnmanagedType.BStr)] string CommandName);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2c), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2c), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool CommandRemove([In, MarshalAs(UnmanagedType.BStr)] string CommandName);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x2d)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x2d)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IVdObjs QueryBlocks([In] VdDataType BlockType, [In, MarshalAs(UnmanagedType.BStr)] string Library);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2e)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IVdObjs QueryPages([In, MarshalAs(UnmanagedType.BStr)] string Name);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2f), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2f), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool SetLibFileNew([In, MarshalAs(UnmanagedType.BStr)] string DirPath);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x30), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x30), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool SetLibFileOpen([In, MarshalAs(UnmanagedType.BStr)] string DirPath);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x31), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x31), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool SetLibAddComp([In, MarshalAs(UnmanagedType.BStr)] string DirPath);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(50), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(50), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IVdObjs DesignBlocks([In, MarshalAs(UnmanagedType.BStr)] string Library, [In, MarshalAs(UnmanagedType.BStr)] string Name, [In, MarshalAs(UnmanagedType.BStr)] string SheetNumber, [In, MarshalAs(UnmanagedType.BStr)] string LevelString, [In] bool RecurseDown);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x34), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x34), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SetViewAnalogFlag([In] bool state);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xca), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xca), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool ReadIni([In, MarshalAs(UnmanagedType.BStr)] string Inifilename);
         /// <summary>
         /// StringCollection, BindingTables and IStringList come from the referenced LISTSERVERLib
@@ -128,10 +128,10 @@ namespace ViewDraw
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x36)]
         [return: MarshalAs(UnmanagedType.Interface)]
         StringCollection DesignPaths([In, MarshalAs(UnmanagedType.BStr)] string Library, [In, MarshalAs(UnmanagedType.BStr)] string Name, [In, MarshalAs(UnmanagedType.BStr)] string LevelString, [In] bool RecurseDown);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x39)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x39)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object TextViews();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0xdb)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xdb)]
         [return: MarshalAs(UnmanagedType.Interface)]
         BindingTables Bindings([In, MarshalAs(UnmanagedType.BStr)] string BindingTable);
         /// <summary>
@@ -164,19 +164,19 @@ namespace ViewDraw
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xde)]
         void SetRedraw([In] bool Redraw);
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x48)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x48)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string BrowseForSymbol([In] bool OnlyBorders, [In, MarshalAs(UnmanagedType.BStr)] string Title);
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x4b)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x4b)]
         bool InsertSheet([In, MarshalAs(UnmanagedType.BStr)] string DesignName, [In] int SheetNumber);
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x4c)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x4c)]
         bool DeleteSheet([In, MarshalAs(UnmanagedType.BStr)] string DesignName, [In] int SheetNumber);
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x4e)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x4e)]
         bool PreviewDecal([In, MarshalAs(UnmanagedType.BStr)] string DecalName);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x4f)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x4f)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object GetClassDefinitions([In] bool CreateIfNotDefined);
-        [DispId(0x51), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0x51), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void UnloadClassDefinitions();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x52)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -184,14 +184,14 @@ namespace ViewDraw
         [DispId(0x53), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IVdObjs Query([In] VdObjectTypeMask Flags, [In] VdAllOrSelected Selected);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x54), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x54), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         StringCollection ParamGetListNames([In] VdPromoteType which_param);
-        [TypeLibFunc((short) 0x40), DispId(0x55), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x55), MethodImpl(MethodImplOptions.InternalCall)]
         void AnnoDisplayTime([In, MarshalAs(UnmanagedType.BStr)] string Context, [In] VdAnnoPos Position, [In, MarshalAs(UnmanagedType.BStr)] string Timestring);
-        [DispId(0x56), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0x56), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void AnnoDisplayValue([In, MarshalAs(UnmanagedType.BStr)] string Context, [In, MarshalAs(UnmanagedType.BStr)] string DesignPath, [In] VdAnnoType AnnType, [In] VdAnnoObject AnnObject, [In, MarshalAs(UnmanagedType.BStr)] string ObjName, [In, MarshalAs(UnmanagedType.BStr)] string ObjValue);
-        [DispId(0x59), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0x59), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void ExecuteMenuCommand([In, MarshalAs(UnmanagedType.BStr)] string command_name);
         [DispId(0xe1), MethodImpl(MethodImplOptions.InternalCall)]
         void OpenURL([In, MarshalAs(UnmanagedType.BStr)] string URL);
@@ -201,32 +201,32 @@ namespace ViewDraw
         /// The leading underscore names are kept as the type library defines them. Renaming them
         /// does not affect vtable calls, but it changes late-bound lookup by name.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x1f)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x1f)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string _GetCurrentProject();
-        [TypeLibFunc((short) 0x40), DispId(0x20), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x20), MethodImpl(MethodImplOptions.InternalCall)]
         void _SetCurrentProject([In, MarshalAs(UnmanagedType.BStr)] string ProjectFilename);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x23)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x23)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string _GetPrimaryDirectory();
-        [DispId(0x61), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0x61), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void KickViewbase([In] bool ForceReload);
         /// <summary>
         /// Position is an index into the library list that GetLibraries returns. Every Position,
         /// FromPosition and ToPosition argument below refers to that same ordering, which changes
         /// after any add, delete or move.
         /// </summary>
-        [DispId(0x18), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0x18), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool IsLibDeletable([In] int Position);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x19)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x19)]
         bool AddLibrary([In, MarshalAs(UnmanagedType.BStr)] string LibraryPath, [In, MarshalAs(UnmanagedType.BStr)] string LibraryAlias, [In] VdLibraryType LibraryAccess, [In] int Position);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1a), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1a), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool DeleteLibrary([In] int Position);
-        [TypeLibFunc((short) 0x40), DispId(0x1b), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x1b), MethodImpl(MethodImplOptions.InternalCall)]
         bool MoveLibrary([In] int FromPosition, [In] int ToPosition);
-        [DispId(0x1c), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0x1c), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool ClearAllLibraries();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(30)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(30)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IVdObjs GetLibraries();
         /// <summary>
@@ -234,25 +234,25 @@ namespace ViewDraw
         /// MoveLibrary, and also call for the settings to be saved. The plain variants leave
         /// persistence to a separate SaveIni call.
         /// </summary>
-        [TypeLibFunc((short) 0x40), DispId(0x68), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x68), MethodImpl(MethodImplOptions.InternalCall)]
         bool AddLibraryAndSaveIni([In, MarshalAs(UnmanagedType.BStr)] string LibraryPath, [In, MarshalAs(UnmanagedType.BStr)] string LibraryAlias, [In] VdLibraryType LibraryAccess, [In] int Position);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x69), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x69), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool DeleteLibraryAndSaveIni([In] int Position);
-        [TypeLibFunc((short) 0x40), DispId(0x6a), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x6a), MethodImpl(MethodImplOptions.InternalCall)]
         bool MoveLibraryAndSaveIni([In] int FromPosition, [In] int ToPosition);
-        [DispId(0x22), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0x22), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool SaveIni();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x33), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x33), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void RemoveProjectSettingTab([In] VdProjectSettingTab TabIndicator);
-        [DispId(0x4a), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0x4a), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool AttributeCanHaveOatValue([In, MarshalAs(UnmanagedType.BStr)] string AttributeName);
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x4d)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x4d)]
         bool AttributeValueMustBeUpper([In, MarshalAs(UnmanagedType.BStr)] string AttributeName);
-        [DispId(0x67), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0x67), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void MakeReusableBlock([In, MarshalAs(UnmanagedType.BStr)] string ProjectName, [In, MarshalAs(UnmanagedType.BStr)] string SchematicRoot, [In, MarshalAs(UnmanagedType.BStr)] string DestDir, [In, MarshalAs(UnmanagedType.BStr)] string RBName);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x6b)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x6b)]
         bool CheckIfNavigatorAddinsOpen();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6c), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6c), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void CloseNavigatorAddins();
         [DispId(0xe4), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -263,7 +263,7 @@ namespace ViewDraw
         [MethodImpl(MethodImplOptions.InternalCall), DispId(220)]
         [return: MarshalAs(UnmanagedType.Interface)]
         ICommandsManager CommandsManager();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xf3), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xf3), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         ICommonPropertyManager GetCommonPropertyManager();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xe3)]
@@ -273,49 +273,49 @@ namespace ViewDraw
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xe5)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetActiveDesign();
-        [DispId(0xf2), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0xf2), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IFramework GetFramework();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xf4), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xf4), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IStringList GetConfigurationProperty([In, MarshalAs(UnmanagedType.BStr)] string Name);
         /// <summary>
         /// The IStringList is marshalled as an interface pointer, so the object passed must
         /// implement that COM interface, not just a managed list.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0xf5)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xf5)]
         void SetConfigurationProperty([In, MarshalAs(UnmanagedType.BStr)] string Name, [In, MarshalAs(UnmanagedType.Interface)] IStringList val);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xf6)]
         bool StartMigration([In, MarshalAs(UnmanagedType.BStr)] string ProjectPath, [In, MarshalAs(UnmanagedType.BStr)] string CentralLibPath);
-        [DispId(0xf7), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0xf7), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void EnableEEVMMode([In, MarshalAs(UnmanagedType.BStr)] string eevmDataFile);
-        [DispId(0xf8), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0xf8), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void ClearEEVMMode();
         /// <summary>
         /// This returns int rather than bool, so test the value against zero instead of comparing
         /// it with 1.
         /// </summary>
-        [DispId(0xf9), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0xf9), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         int IsEEVMModeEnabled();
-        [TypeLibFunc((short) 0x40), DispId(0xfc), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xfc), MethodImpl(MethodImplOptions.InternalCall)]
         bool ConvertSymbol([In, MarshalAs(UnmanagedType.BStr)] string sSymbol);
         /// <summary>
         /// CommandID is a uint because it marshals to an unsigned 32-bit native value. Negative IDs
         /// cannot be expressed.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0xfd)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xfd)]
         bool SetButtonBitmap([In] uint CommandID, [In, MarshalAs(UnmanagedType.BStr)] string BitmapFilePath);
-        [DispId(0xfe), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0xfe), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         bool SetButtonResourceDLL([In] uint CommandID, [In, MarshalAs(UnmanagedType.BStr)] string DllFilePath, [In] int resID);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0xff)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xff)]
         bool CreateToolbar([In, MarshalAs(UnmanagedType.BStr)] string Name);
-        [DispId(0x100), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0x100), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool DeleteBlock([In, MarshalAs(UnmanagedType.BStr)] string Name);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x101), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x101), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void FireCentralLibraryReload();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x102), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x102), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool GetICTContents([In, MarshalAs(UnmanagedType.BStr)] string ICTName, [In, MarshalAs(UnmanagedType.BStr)] string OutputFilePath);
-        [DispId(0x103), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x103), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IICTDocuments GetICTDocuments();
         [DispId(260), MethodImpl(MethodImplOptions.InternalCall)]
@@ -328,26 +328,26 @@ namespace ViewDraw
         /// window handles and message parameters wider than 32 bits are truncated when passed
         /// through this signature.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x106), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x106), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int ToolbarAction([In] int Handle, [In] int Msg, [In] int wParam, [In] int lParam);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x107)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x107)]
         void LaunchSymbolEditor([In, MarshalAs(UnmanagedType.BStr)] string sSymbolName);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x108), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x108), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool ExportForeignDatabase([In, MarshalAs(UnmanagedType.BStr)] string sPath);
-        [TypeLibFunc((short) 0x40), DispId(0x109), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x109), MethodImpl(MethodImplOptions.InternalCall)]
         bool ImportForeignDatabase([In, MarshalAs(UnmanagedType.BStr)] string sPath);
-        [DispId(0x10a), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0x10a), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool SelectComponent([In, MarshalAs(UnmanagedType.BStr)] string sSchName, [In, MarshalAs(UnmanagedType.BStr)] string sSheetName, [In, MarshalAs(UnmanagedType.BStr)] string sCompUID);
-        [DispId(0x10b), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x10b), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         bool SelectNet([In, MarshalAs(UnmanagedType.BStr)] string sSchName, [In, MarshalAs(UnmanagedType.BStr)] string sSheetName, [In, MarshalAs(UnmanagedType.BStr)] string sNetUID);
-        [TypeLibFunc((short) 0x40), DispId(0x10c), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x10c), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         ApplicationProtectionProxy GetProtectionProxy();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(270)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(270)]
         bool RunDesignIntegrityChecks([In] bool bNewPass);
-        [DispId(0x10f), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0x10f), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void EnableSelectionBroadcast();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x110), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x110), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void DisableSelectionBroadcast();
         /// <summary>
         /// pAddinInfo is marshalled as an interface pointer, so it must be a COM object
@@ -357,7 +357,7 @@ namespace ViewDraw
         bool AddAddin([In, MarshalAs(UnmanagedType.Interface)] AddinInfo pAddinInfo);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x112)]
         bool CloseProject();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x113)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x113)]
         bool ExtractPCB([In, MarshalAs(UnmanagedType.BStr)] string sPath, [In, MarshalAs(UnmanagedType.BStr)] string sDetailedWiring);
         /// <summary>
         /// This has the same optional defaults as DesignComponents: empty BSTRs for EndSheet and

@@ -7,12 +7,12 @@ namespace ViewDraw
     /// The members of CVdNetClass, in the order it declares them. Calls bind by vtable slot, so the
     /// order matters. The IID is the CLSID of CVdNetClass less one.
     /// </summary>
-    [ComImport, Guid("AE729492-9683-11CE-8246-00001B4D36B5"), TypeLibType((short) 4160)]
+    [ComImport, Guid("AE729492-9683-11CE-8246-00001B4D36B5"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVdNet
     {
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(9), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(9), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _SetSelected([In] int Flag);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(10), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(10), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IVdAttr AddOat([In, MarshalAs(UnmanagedType.BStr)] string String);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(11)]
@@ -27,9 +27,9 @@ namespace ViewDraw
         [MethodImpl(MethodImplOptions.InternalCall), DispId(14)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IVdObjs GetSegments();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(15), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(15), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _SetColor([In] VdColor newColor);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x10), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x10), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int _GetColor();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x11)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -73,7 +73,7 @@ namespace ViewDraw
     /// The members of CVdObjsClass, in the order it declares them. Calls bind by vtable slot, so the
     /// order matters. The IID is not in the sources, so it is new.
     /// </summary>
-    [ComImport, Guid("CCCB0CFB-1585-49E0-9E1A-72CA79FBAADD"), TypeLibType((short) 4160)]
+    [ComImport, Guid("CCCB0CFB-1585-49E0-9E1A-72CA79FBAADD"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVdObjs
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
@@ -87,7 +87,7 @@ namespace ViewDraw
     /// The members of CVdViewsClass, in the order it declares them. Calls bind by vtable slot, so the
     /// order matters. The IID is not in the sources, so it is new.
     /// </summary>
-    [ComImport, Guid("78BF9F78-E6A9-4FCA-9A5D-C69C20AE0F3D"), TypeLibType((short) 4160)]
+    [ComImport, Guid("78BF9F78-E6A9-4FCA-9A5D-C69C20AE0F3D"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVdViews
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
@@ -99,10 +99,10 @@ namespace ViewDraw
     /// The members of CVdPinClass, in the order it declares them. Calls bind by vtable slot, so the
     /// order matters. The IID is the CLSID of CVdPinClass less one.
     /// </summary>
-    [ComImport, Guid("AE729496-9683-11CE-8246-00001B4D36B5"), TypeLibType((short) 4160)]
+    [ComImport, Guid("AE729496-9683-11CE-8246-00001B4D36B5"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVdPin
     {
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(10), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(10), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _SetSelected([In] int Flag);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(11)]
         [return: MarshalAs(UnmanagedType.BStr)]
@@ -112,15 +112,15 @@ namespace ViewDraw
         [MethodImpl(MethodImplOptions.InternalCall), DispId(13)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IVdPoint GetLocation([In] VdPinEndType Flag);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(14), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(14), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IVdAttr AddAttribute([In, MarshalAs(UnmanagedType.BStr)] string String, [In] int X, [In] int Y, [In] VdVisibilityFlag Visibility);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(15)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IVdLabel AddLabel([In, MarshalAs(UnmanagedType.BStr)] string String, [In] int X, [In] int Y);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x10), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x10), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int _GetColor();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x11), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x11), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _SetColor([In] VdColor newColor);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -134,7 +134,7 @@ namespace ViewDraw
     /// The members of CVdSegmentClass, in the order it declares them. Calls bind by vtable slot, so the
     /// order matters. The IID is the CLSID of CVdSegmentClass less one.
     /// </summary>
-    [ComImport, Guid("AE72949A-9683-11CE-8246-00001B4D36B5"), TypeLibType((short) 4160)]
+    [ComImport, Guid("AE72949A-9683-11CE-8246-00001B4D36B5"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVdSegment
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
@@ -144,7 +144,7 @@ namespace ViewDraw
         IVdPoint Location([In] VdWhichJoint WhichJoint);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(7)]
         VdJointType GetJointType([In] VdWhichJoint WhichJoint);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(8), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(8), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SetLocation([In] VdWhichJoint WhichJoint, [In, MarshalAs(UnmanagedType.Interface)] IVdPoint newCoord);
     }
 
@@ -152,19 +152,19 @@ namespace ViewDraw
     /// The members of CVdTextClass, in the order it declares them. Calls bind by vtable slot, so the
     /// order matters. The IID is the CLSID of CVdTextClass less one.
     /// </summary>
-    [ComImport, Guid("AE72949C-9683-11CE-8246-00001B4D36B5"), TypeLibType((short) 4160)]
+    [ComImport, Guid("AE72949C-9683-11CE-8246-00001B4D36B5"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVdText
     {
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(9), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(9), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _SetSelected([In] int Flag);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(10)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IVdPoint GetLocation();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(11)]
         void SetLocation([In] int X, [In] int Y);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(12), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(12), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int _GetColor();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(13), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(13), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _SetColor([In] int newColor);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x10)]
         void SetObjectColor([In, MarshalAs(UnmanagedType.Interface)] IColor newColor);
@@ -181,7 +181,7 @@ namespace ViewDraw
     /// The members of CRipperClass, in the order it declares them. Calls bind by vtable slot, so the
     /// order matters. The IID is not in the sources, so it is new.
     /// </summary>
-    [ComImport, Guid("CE3D38AE-9140-4FE0-90A8-FF007EB88DCA"), TypeLibType((short) 4160)]
+    [ComImport, Guid("CE3D38AE-9140-4FE0-90A8-FF007EB88DCA"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRipper
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -199,7 +199,7 @@ namespace ViewDraw
     /// The members of CStringListClass, in the order it declares them. Calls bind by vtable slot, so
     /// the order matters. The IID is not in the sources, so it is new.
     /// </summary>
-    [ComImport, Guid("BE5572A6-E3C9-4CB0-8116-40FA75A85610"), TypeLibType((short) 4160)]
+    [ComImport, Guid("BE5572A6-E3C9-4CB0-8116-40FA75A85610"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IStringList
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -221,14 +221,14 @@ namespace ViewDraw
     /// The members of LineClass, in the order it declares them. Calls bind by vtable slot, so the order
     /// matters. The IID is not in the sources, so it is new.
     /// </summary>
-    [ComImport, Guid("F4C52747-6C06-42BA-80BA-95AA3983482F"), TypeLibType((short) 4160)]
+    [ComImport, Guid("F4C52747-6C06-42BA-80BA-95AA3983482F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVdLine
     {
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(6), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(6), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _SetSelected([In] int Flag);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(7), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(7), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int _GetColor();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(8), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(8), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         short _SetColor([In] int newColor);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(9)]
         int GetNumPoints();
@@ -252,19 +252,19 @@ namespace ViewDraw
     /// The members of LabelClass, in the order it declares them. Calls bind by vtable slot, so the
     /// order matters. The IID is not in the sources, so it is new.
     /// </summary>
-    [ComImport, Guid("70039A16-B8E2-410D-8B61-C085EF69649B"), TypeLibType((short) 4160)]
+    [ComImport, Guid("70039A16-B8E2-410D-8B61-C085EF69649B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVdLabel
     {
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(12), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(12), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _SetSelected([In] int Flag);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(13)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IVdPoint GetLocation();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(14)]
         void SetLocation([In] int X, [In] int Y);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(15), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(15), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int _GetColor();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x10), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x10), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _SetColor([In] int newColor);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(20)]
         void SetObjectColor([In, MarshalAs(UnmanagedType.Interface)] IColor newColor);
@@ -281,7 +281,7 @@ namespace ViewDraw
     /// The members of ViewClass, in the order it declares them. Calls bind by vtable slot, so the order
     /// matters. The IID is not in the sources, so it is new.
     /// </summary>
-    [ComImport, Guid("E7B29A70-5A71-4B12-A277-3663CD0341F8"), TypeLibType((short) 4160)]
+    [ComImport, Guid("E7B29A70-5A71-4B12-A277-3663CD0341F8"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVdView
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -299,7 +299,7 @@ namespace ViewDraw
         void Refresh();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(7)]
         void ViewFull();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(8), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(8), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IVdBlock ActiveBlock();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(9)]
@@ -346,9 +346,9 @@ namespace ViewDraw
         string GetTopLevelDesignName();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(30)]
         void SetCenter([In] int X, int Y);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(31), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(31), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool AddReuseBlock([In, MarshalAs(UnmanagedType.BStr)] string partName, [In, MarshalAs(UnmanagedType.BStr)] string SymbolName);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(32), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(32), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void AddMissingPorts();
     }
 
@@ -357,10 +357,10 @@ namespace ViewDraw
     /// members in another order. Calls bind by vtable slot, so the order matters. The IID is the CLSID
     /// of CVdCompClass less one.
     /// </summary>
-    [ComImport, Guid("AE72948A-9683-11CE-8246-00001B4D36B5"), TypeLibType((short) 4160)]
+    [ComImport, Guid("AE72948A-9683-11CE-8246-00001B4D36B5"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVdComp
     {
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(12), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(12), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _SetSelected([In] int Flag);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(13)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -405,10 +405,10 @@ namespace ViewDraw
     /// members in another order. Calls bind by vtable slot, so the order matters. The IID is the CLSID
     /// of CVdCmpPinClass less one.
     /// </summary>
-    [ComImport, Guid("AE72948C-9683-11CE-8246-00001B4D36B5"), TypeLibType((short) 4160)]
+    [ComImport, Guid("AE72948C-9683-11CE-8246-00001B4D36B5"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVdCmpPin
     {
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(7), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(7), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _SetSelected([In] int Flag);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(8)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -419,10 +419,10 @@ namespace ViewDraw
         [MethodImpl(MethodImplOptions.InternalCall), DispId(10)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IVdAttr AddOat([In, MarshalAs(UnmanagedType.BStr)] string String);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(11), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(11), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IVdPin _GetPin();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(12), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(12), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IVdComp _GetComp();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(13)]
@@ -435,16 +435,16 @@ namespace ViewDraw
     /// members in another order. Calls bind by vtable slot, so the order matters. The IID is not in the
     /// sources, so it is new.
     /// </summary>
-    [ComImport, Guid("346834B2-9439-415F-8B44-FA7D4A97733F"), TypeLibType((short) 4160)]
+    [ComImport, Guid("346834B2-9439-415F-8B44-FA7D4A97733F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVdConnection
     {
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IVdCmpPin _GetCompPin();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(2), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(2), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IVdNet _GetNet();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(3), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(3), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IVdSegment _GetSegment();
     }
@@ -453,7 +453,7 @@ namespace ViewDraw
     /// The members of CProjectDataClass that carry a DispId, in the class's order. Calls bind by vtable
     /// slot, so the order matters. The IID is not in the sources, so it is new.
     /// </summary>
-    [ComImport, Guid("0F2B8DC6-C92E-44F2-9699-C0A55DC5D1C7"), TypeLibType((short) 4160)]
+    [ComImport, Guid("0F2B8DC6-C92E-44F2-9699-C0A55DC5D1C7"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IProjectData
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -465,7 +465,7 @@ namespace ViewDraw
         [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetProjectFilePath();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(6), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(6), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetSnapshotName();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(7)]
@@ -507,22 +507,22 @@ namespace ViewDraw
         string GetSearchPathScheme([In, MarshalAs(UnmanagedType.BStr)] string siCDBDesign);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x18)]
         void SetSearchPathScheme([In, MarshalAs(UnmanagedType.BStr)] string sSearchPathScheme, [In, MarshalAs(UnmanagedType.BStr)] string siCDBDesign);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x19), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x19), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetiCDBServerName();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1a), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1a), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SetiCDBServerName([In, MarshalAs(UnmanagedType.BStr)] string siCDBServerName);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1b), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1b), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetiCDBServerPortsFilePath([In] bool resolveSoftPrefix);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1c), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1c), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SetiCDBServerPortsFilePath([In, MarshalAs(UnmanagedType.BStr)] string siCDBServerPortsFilePath);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1d)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetBusContentsFilePath([In] bool resolveSoftPrefix);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(30)]
         void SetBusContentsFilePath([In, MarshalAs(UnmanagedType.BStr)] string sBusContentsFilePath);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1f), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1f), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetFrontEndSnapshot();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x20)]
@@ -532,7 +532,7 @@ namespace ViewDraw
         string GetPCBDesignPath([In, MarshalAs(UnmanagedType.BStr)] string siCDBDesign, [In] bool resolveSoftPrefix);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x22)]
         void SetPCBDesignPath([In, MarshalAs(UnmanagedType.BStr)] string sPCBDesignPath, [In, MarshalAs(UnmanagedType.BStr)] string siCDBDesign);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x23), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x23), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IODProjectData GetIODProjectData();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x24)]
@@ -541,14 +541,14 @@ namespace ViewDraw
         bool RemoveiCDBDesign([In, MarshalAs(UnmanagedType.BStr)] string sTopBlockName);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x26)]
         bool RenameiCDBDesign([In, MarshalAs(UnmanagedType.BStr)] string sOldName, [In, MarshalAs(UnmanagedType.BStr)] string sNewName);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x27), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x27), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetFlowType();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(40), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(40), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SetFlowType([In, MarshalAs(UnmanagedType.BStr)] string sFlowType);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x29), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x29), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int GetSlotsCount([In, MarshalAs(UnmanagedType.BStr)] string sPartitionName, [In, MarshalAs(UnmanagedType.BStr)] string sSymbolName, [In, MarshalAs(UnmanagedType.BStr)] string sPartNumber);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2a), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2a), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IStringList GetPinNumbers([In, MarshalAs(UnmanagedType.BStr)] string sPartitionName, [In, MarshalAs(UnmanagedType.BStr)] string sSymbolName, [In, MarshalAs(UnmanagedType.BStr)] string sPartNumber, [In] int lSlot);
     }
@@ -557,7 +557,7 @@ namespace ViewDraw
     /// The last two members of CProjectDataClass, which carry no DispId, in the class's order. Calls
     /// bind by vtable slot, so the order matters. The IID is not in the sources, so it is new.
     /// </summary>
-    [ComImport, Guid("D7659813-FD54-44DD-AB05-5CB05D730C6B"), TypeLibType((short) 4160)]
+    [ComImport, Guid("D7659813-FD54-44DD-AB05-5CB05D730C6B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IODProjectData
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -572,7 +572,7 @@ namespace ViewDraw
     /// SaveAndCheck, in the class's order. None carries a DispId. Calls bind by vtable slot, so the
     /// order matters. The IID is not in the sources, so it is new.
     /// </summary>
-    [ComImport, Guid("4131C6D6-7DFF-4A1E-863A-8ACF3140E69F"), TypeLibType((short) 4160)]
+    [ComImport, Guid("4131C6D6-7DFF-4A1E-863A-8ACF3140E69F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVdDoc
     {
         IVdApp Application
@@ -607,18 +607,18 @@ namespace ViewDraw
         void Print([In] short From, [In] short To, [In] short Copies);
         [MethodImpl(MethodImplOptions.InternalCall)]
         void PrintOut([In] short From, [In] short To, [In] short Copies);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Save();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SaveAs([In, MarshalAs(UnmanagedType.BStr)] string FileName);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IVdViews GetViews();
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool ReRead([In, MarshalAs(UnmanagedType.BStr)] string SheetNumber);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool Open([In, MarshalAs(UnmanagedType.BStr)] string FileName);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SaveAndCheck();
         [MethodImpl(MethodImplOptions.InternalCall)]
         void ExportMetafile([In, MarshalAs(UnmanagedType.BStr)] string OutputName);
@@ -637,7 +637,7 @@ namespace ViewDraw
     /// The public members of CVdDocClass with DispIds 105 to 117, in the class's order. Calls bind by
     /// vtable slot, so the order matters. The IID is not in the sources, so it is new.
     /// </summary>
-    [ComImport, Guid("05A215F9-51D6-46E0-A7D4-1144D7FFC998"), TypeLibType((short) 4160)]
+    [ComImport, Guid("05A215F9-51D6-46E0-A7D4-1144D7FFC998"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVdSchematicSheetDocument
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(105)]
@@ -653,17 +653,17 @@ namespace ViewDraw
         bool ReRead([In, MarshalAs(UnmanagedType.BStr)] string SheetNumber);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(110)]
         void ExportMetafile([In, MarshalAs(UnmanagedType.BStr)] string OutputName);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(111), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(111), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool IsAccess([In] int AccessType);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(113), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(113), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void CancelSave([In] bool DoNotWarn);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(114), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(114), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool InsertSheet([In, MarshalAs(UnmanagedType.BStr)] string DesignName, [In, MarshalAs(UnmanagedType.BStr)] string SheetNumber);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(115), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(115), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool DeleteSheet([In, MarshalAs(UnmanagedType.BStr)] string DesignName, [In, MarshalAs(UnmanagedType.BStr)] string SheetNumber);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(116)]
         bool IsReadOnly();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(117), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(117), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SetReadOnly([In] bool ReadOnlyFlag);
     }
 
@@ -671,7 +671,7 @@ namespace ViewDraw
     /// The members of ICTViewClass, in the order it declares them. Calls bind by vtable slot, so the
     /// order matters. The IID is not in the sources, so it is new.
     /// </summary>
-    [ComImport, Guid("57DA1EC3-0303-4075-A8AD-D435DAB5ADBA"), TypeLibType((short) 4160)]
+    [ComImport, Guid("57DA1EC3-0303-4075-A8AD-D435DAB5ADBA"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVdICTView
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(103)]
@@ -679,7 +679,7 @@ namespace ViewDraw
         [MethodImpl(MethodImplOptions.InternalCall), DispId(105)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetName([In] VdNameType Flag);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(108), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(108), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool AddReuseBlock([In, MarshalAs(UnmanagedType.BStr)] string partName, [In, MarshalAs(UnmanagedType.BStr)] string SymbolName);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(104)]
         [return: MarshalAs(UnmanagedType.BStr)]
@@ -697,7 +697,7 @@ namespace ViewDraw
     /// The members of ICTBlockClass, in the order it declares them. Calls bind by vtable slot, so the
     /// order matters. The IID is not in the sources, so it is new.
     /// </summary>
-    [ComImport, Guid("E56B35AA-1380-47ED-BAB1-223BB9589483"), TypeLibType((short) 4160)]
+    [ComImport, Guid("E56B35AA-1380-47ED-BAB1-223BB9589483"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVdICTBlock
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(101)]
@@ -714,7 +714,7 @@ namespace ViewDraw
     /// The members of ICTCompClass, in the order it declares them. Calls bind by vtable slot, so the
     /// order matters. The IID is not in the sources, so it is new.
     /// </summary>
-    [ComImport, Guid("575AE396-6BC7-47F7-9F0F-7AD412695246"), TypeLibType((short) 4160)]
+    [ComImport, Guid("575AE396-6BC7-47F7-9F0F-7AD412695246"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVdICTComp
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(101)]
@@ -739,7 +739,7 @@ namespace ViewDraw
     /// The members of ICTDocumentsClass, in the order it declares them. Calls bind by vtable slot, so
     /// the order matters. The IID is not in the sources, so it is new.
     /// </summary>
-    [ComImport, Guid("80787B5F-C809-4CA0-B823-21BBD704E353"), TypeLibType((short) 4160)]
+    [ComImport, Guid("80787B5F-C809-4CA0-B823-21BBD704E353"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IICTDocuments
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -759,7 +759,7 @@ namespace ViewDraw
     /// The members of ICTDocumentClass, in the order it declares them. Calls bind by vtable slot, so
     /// the order matters. The IID is not in the sources, so it is new.
     /// </summary>
-    [ComImport, Guid("F31138DD-6AA7-4B95-8D91-CF055C453DBF"), TypeLibType((short) 4160)]
+    [ComImport, Guid("F31138DD-6AA7-4B95-8D91-CF055C453DBF"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVdICTDocument
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(105)]
@@ -781,7 +781,7 @@ namespace ViewDraw
     /// The members of HDLSourceDocumentClass, in the order it declares them. Calls bind by vtable slot,
     /// so the order matters. The IID is not in the sources, so it is new.
     /// </summary>
-    [ComImport, Guid("F579F97C-E5FA-45FF-9570-CF29894771EB"), TypeLibType((short) 4160)]
+    [ComImport, Guid("F579F97C-E5FA-45FF-9570-CF29894771EB"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IHDLSourceDocument
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(2)]
@@ -794,7 +794,7 @@ namespace ViewDraw
     /// The members of HDLSourceDocumentsClass, in the order it declares them. Calls bind by vtable
     /// slot, so the order matters. The IID is not in the sources, so it is new.
     /// </summary>
-    [ComImport, Guid("8B06D3AD-12FF-4282-A458-505197AEC5DE"), TypeLibType((short) 4160)]
+    [ComImport, Guid("8B06D3AD-12FF-4282-A458-505197AEC5DE"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IHDLSourceDocuments
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(4)]

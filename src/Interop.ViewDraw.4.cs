@@ -16,17 +16,17 @@ namespace ViewDraw
     [ComImport()]
     [Guid("AE729481-9683-11CE-8246-00001B4D36B5")]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(((short)(18)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FCanCreate)]
     public class CVdArcClass : IVdArc, CVdArc
     {
         
         /// <summary>
-        /// Flag 64 marks this member hidden in the type library. It still works, but browsers and
+        /// FHidden marks this member hidden in the type library. It still works, but browsers and
         /// IntelliSense may not list it.
         /// </summary>
         [DispId(5)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _SetSelected([In()] bool Flag);
         
         /// <summary>
@@ -48,12 +48,12 @@ namespace ViewDraw
         
         [DispId(8)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern int _GetColor();
         
         [DispId(9)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _SetColor([In()] int newColor);
         
         /// <summary>
@@ -88,7 +88,7 @@ namespace ViewDraw
     [ComImport()]
     [Guid("AE729483-9683-11CE-8246-00001B4D36B5")]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(((short)(18)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FCanCreate)]
     public class CVdAttrClass : IVdAttr, CVdAttr
     {
         
@@ -98,7 +98,7 @@ namespace ViewDraw
         /// </summary>
         [DispId(12)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _SetSelected([In()] int Flag);
         
         [DispId(13)]
@@ -112,33 +112,33 @@ namespace ViewDraw
         
         [DispId(15)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern int _GetColor();
         
         [DispId(16)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _SetColor([In()] int newColor);
         
         [DispId(17)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _SetEitherValue([In()] [MarshalAs(UnmanagedType.BStr)] string Value);
         
         [DispId(18)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string _GetEitherValue();
         
         [DispId(19)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _SetOatValue([In()] [MarshalAs(UnmanagedType.BStr)] string Value);
         
         [DispId(20)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string _GetOatValue();
         

@@ -1,16 +1,16 @@
 namespace ViewDraw
 {
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
-    [global::System.Runtime.InteropServices.TypeLibType((short)18)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("AE72948D-9683-11CE-8246-00001B4D36B5")]
     [global::System.Runtime.InteropServices.ComImport]
     public class CVdCmpPinClass : IVdCmpPin, CVdCmpPin
     {
         /// <summary>
-        /// TypeLibFunc 64 marks the member hidden in the type library. The DispId must stay 7,
+        /// FHidden marks the member hidden in the type library. The DispId must stay 7,
         /// because late-bound callers dispatch by number and not by name.
         /// </summary>
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.InteropServices.DispId(7)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void _SetSelected([global::System.Runtime.InteropServices.In] int Flag);
@@ -46,7 +46,7 @@ namespace ViewDraw
         /// Hidden accessor for the underlying pin. The result is a COM reference, and it may be
         /// null if the server has none to give.
         /// </summary>
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         [global::System.Runtime.InteropServices.DispId(11)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -56,7 +56,7 @@ namespace ViewDraw
         /// Hidden accessor for the owning component. DispIds 11 and 12 must stay in this order to
         /// match the server's dispatch table.
         /// </summary>
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         [global::System.Runtime.InteropServices.DispId(12)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -76,8 +76,8 @@ namespace ViewDraw
     /// Managed coclass for a placed component. Its DispIds begin at 12, unlike the pin's, so
     /// numbers must not be copied between classes when members are added.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibType((short)18)]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("AE72948B-9683-11CE-8246-00001B4D36B5")]
     [global::System.Runtime.InteropServices.ComImport]
     public class CVdCompClass : IVdComp, CVdComp
@@ -87,7 +87,7 @@ namespace ViewDraw
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(12)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern void _SetSelected([global::System.Runtime.InteropServices.In] int Flag);
 
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -184,9 +184,9 @@ namespace ViewDraw
     /// Coclass for one connection record. It exposes only hidden getters, with DispIds 1 to 3, that
     /// tie a component pin to a net and a segment.
     /// </summary>
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("1446F3C1-2169-11D0-91A7-7A9695000000")]
-    [global::System.Runtime.InteropServices.TypeLibType((short)18)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ComImport]
     public class CVdConnectionClass : IVdConnection, CVdConnection
     {
@@ -194,7 +194,7 @@ namespace ViewDraw
         /// Hidden getter. The result is a COM interface that the caller must not assume is
         /// non-null.
         /// </summary>
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         [global::System.Runtime.InteropServices.DispId(1)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -202,13 +202,13 @@ namespace ViewDraw
 
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         [global::System.Runtime.InteropServices.DispId(2)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern IVdNet _GetNet();
 
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         [global::System.Runtime.InteropServices.DispId(3)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern IVdSegment _GetSegment();
     }
@@ -218,9 +218,9 @@ namespace ViewDraw
     /// default sheet interface, while the explicit IVdDoc.* members are dispatched by the vtable
     /// order of IVdDoc. For that reason their declaration order must not change.
     /// </summary>
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("4ADEF4E0-690A-11CE-9261-0020C5E26659")]
-    [global::System.Runtime.InteropServices.TypeLibType((short)18)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ComImport]
     public class CVdDocClass : IVdSchematicSheetDocument, CVdDoc, IVdDoc
     {
@@ -262,7 +262,7 @@ namespace ViewDraw
         /// <summary>
         /// Hidden. AccessType is a raw int whose meaning is set by the server.
         /// </summary>
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.InteropServices.DispId(111)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool IsAccess([global::System.Runtime.InteropServices.In] int AccessType);
@@ -271,7 +271,7 @@ namespace ViewDraw
         /// Hidden. DoNotWarn controls only whether a warning is shown when the save is cancelled.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(113)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void CancelSave([global::System.Runtime.InteropServices.In] bool DoNotWarn);
 
@@ -280,7 +280,7 @@ namespace ViewDraw
         /// does not throw.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(114)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool InsertSheet([global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] global::System.String DesignName, [global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] global::System.String SheetNumber);
 
@@ -288,7 +288,7 @@ namespace ViewDraw
         /// Mirrors InsertSheet with the same two BSTR keys and the same bool result.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(115)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool DeleteSheet([global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] global::System.String DesignName, [global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] global::System.String SheetNumber);
 
@@ -297,7 +297,7 @@ namespace ViewDraw
         public virtual extern bool IsReadOnly();
 
         [global::System.Runtime.InteropServices.DispId(117)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetReadOnly([global::System.Runtime.InteropServices.In] bool ReadOnlyFlag);
 
@@ -356,11 +356,11 @@ namespace ViewDraw
         /// Hidden and without DispIds, so Save, SaveAs, Open and SaveAndCheck are bound through the
         /// interface layout and not through a dispatch number.
         /// </summary>
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Save();
 
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SaveAs([global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] global::System.String FileName);
 
@@ -375,11 +375,11 @@ namespace ViewDraw
         /// Returns a bool for success, while SaveAs returns nothing. Errors from SaveAs can
         /// therefore surface only as exceptions.
         /// </summary>
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool Open([global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] global::System.String FileName);
 
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SaveAndCheck();
 

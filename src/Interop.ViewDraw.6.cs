@@ -5,14 +5,13 @@ namespace ViewDraw {
     
     /// <summary>
     /// This is a COM coclass wrapper. ComImport with extern InternalCall members means the runtime
-    /// forwards every call to the COM object, and no managed body exists. ClassInterface 0 is None,
-    /// so callers reach members only through the implemented interfaces. TypeLibType 2 is
-    /// FCanCreate.
+    /// forwards every call to the COM object, and no managed body exists. ClassInterfaceType.None
+    /// means callers reach members only through the implemented interfaces.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("74D8391F-FF14-11D1-BE10-00A0C9204FDC")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class ComponentPinClass : IVdCmpPin, ComponentPin {
         
         /// <summary>
@@ -26,18 +25,18 @@ namespace ViewDraw {
         public virtual extern IVdAttr FindAttribute([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string AttributeName);
         
         /// <summary>
-        /// TypeLibFunc 64 is FHidden. The member stays callable but is hidden from type-library
+        /// With FHidden, the member stays callable but is hidden from type-library
         /// browsers, and the same holds for the other leading-underscore members.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(12)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern IVdComp _GetComp();
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(11)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern IVdPin _GetPin();
         
@@ -47,7 +46,7 @@ namespace ViewDraw {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(7)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern void _SetSelected([System.Runtime.InteropServices.InAttribute()] int Flag);
         
         /// <summary>
@@ -72,12 +71,12 @@ namespace ViewDraw {
     
     /// <summary>
     /// Coclass wrapper for a component. It has the same creation and dispatch rules as
-    /// ComponentPinClass: ClassInterface None, TypeLibType 2 (FCanCreate).
+    /// ComponentPinClass: ClassInterfaceType.None, TypeLibTypeFlags.FCanCreate.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("74D83919-FF14-11D1-BE10-00A0C9204FDC")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class ComponentClass : IVdComp, Component {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -146,7 +145,7 @@ namespace ViewDraw {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(12)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern void _SetSelected([System.Runtime.InteropServices.InAttribute()] int Flag);
         
         /// <summary>
@@ -163,13 +162,13 @@ namespace ViewDraw {
     }
     
     /// <summary>
-    /// TypeLibType 18 is FCanCreate plus FHidden: the class can be created but is hidden from
-    /// browsers. The same applies to the other classes with 18.
+    /// FCanCreate plus FHidden: the class can be created but is hidden from browsers. The same
+    /// applies to the other classes with both flags.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("7525F26B-CDB7-4CA9-BF58-ABA4C61E581B")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(18)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class ICTViewClass : IVdICTView, ICTView {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -182,11 +181,11 @@ namespace ViewDraw {
         public virtual extern string GetName([System.Runtime.InteropServices.InAttribute()] VdNameType Flag);
         
         /// <summary>
-        /// This member is hidden (TypeLibFunc 64) but still callable.
+        /// This member is hidden (FHidden) but still callable.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(108)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern bool AddReuseBlock([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string partName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string SymbolName);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -214,8 +213,8 @@ namespace ViewDraw {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("8489E626-5478-4390-BB26-855071F64D07")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(18)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class ICTBlockClass : IVdICTBlock, ICTBlock {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -239,8 +238,8 @@ namespace ViewDraw {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("D3D1FA22-FD52-4EE8-B4B3-3B1B09683C60")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(18)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class ICTCompClass : IVdICTComp, ICTComp {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -276,7 +275,7 @@ namespace ViewDraw {
         public virtual extern string GetLibraryName();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public enum ICTDocumentDispIDs : int {
         
         ICTDOC_Application_dispid = 101,
@@ -301,13 +300,13 @@ namespace ViewDraw {
     }
     
     /// <summary>
-    /// The collection of test documents. TypeLibType 16 marks it hidden and, unlike 18, not
+    /// The collection of test documents. FHidden without FCanCreate marks it hidden and not
     /// creatable.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("259A5C12-B623-4D23-B85A-9EA0EF850506")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public class ICTDocumentsClass : IICTDocuments, ICTDocuments {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -330,7 +329,7 @@ namespace ViewDraw {
         public virtual extern IStringList GetAvailableICTs();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public enum ICTDocumentsIDs : int {
         
         ICTD_Open_dispid = 1,
@@ -344,8 +343,8 @@ namespace ViewDraw {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("3266883C-BA97-478F-B657-125C41AF5A64")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(18)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class ICTDocumentClass : IVdICTDocument, ICTDocument {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -383,8 +382,8 @@ namespace ViewDraw {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("6B24320C-F99E-4992-9862-53512C21966E")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class HDLSourceDocumentClass : IHDLSourceDocument, HDLSourceDocument {
         
         /// <summary>
@@ -401,30 +400,30 @@ namespace ViewDraw {
     }
     
     /// <summary>
-    /// Connection wrapper. All three accessors are hidden (TypeLibFunc 64) and return live server
+    /// Connection wrapper. All three accessors are hidden (FHidden) and return live server
     /// objects.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("74D83922-FF14-11D1-BE10-00A0C9204FDC")]
     public class ConnectionClass : IVdConnection, Connection {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern IVdNet _GetNet();
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(3)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern IVdSegment _GetSegment();
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern IVdCmpPin _GetCompPin();
     }
@@ -436,8 +435,8 @@ namespace ViewDraw {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Reflection.DefaultMemberAttribute("Item")]
     [System.Runtime.InteropServices.GuidAttribute("889A8588-411A-497A-8F77-E8CCF95C7024")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class HDLSourceDocumentsClass : IHDLSourceDocuments, HDLSourceDocuments, System.Collections.IEnumerable {
         
         /// <summary>

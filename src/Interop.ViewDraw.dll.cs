@@ -11,7 +11,7 @@ namespace ViewDraw
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.Guid("AE729484-9683-11CE-8246-00001B4D36B5")]
-	[System.Runtime.InteropServices.TypeLibType((System.Int16)4160)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface IVdBlock
 	{
 		/// <summary>
@@ -72,13 +72,13 @@ namespace ViewDraw
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		ViewDraw.IVdCircle AddCircle([System.Runtime.InteropServices.In()] System.Int32 Centerx, [System.Runtime.InteropServices.In()] System.Int32 Centery, [System.Runtime.InteropServices.In()] System.Int32 Radius);
 		/// <summary>
-		/// TypeLibFunc 64 marks this member as hidden in the type library. It stays callable but
+		/// FHidden marks this member as hidden in the type library. It stays callable but
 		/// does not show in object browsers. The symbol name is marshalled as a BSTR. A null string
 		/// goes across as a null BSTR, and the server decides how to handle it.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(18)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-		[System.Runtime.InteropServices.TypeLibFunc((System.Int16)64)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		ViewDraw.IVdComp AddComponent([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] System.String SymbolName, [System.Runtime.InteropServices.In()] System.Int32 Locationx, [System.Runtime.InteropServices.In()] System.Int32 Locationy);
 		/// <summary>
@@ -132,7 +132,7 @@ namespace ViewDraw
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(25)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-		[System.Runtime.InteropServices.TypeLibFunc((System.Int16)64)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		ViewDraw.IVdComp AddComponentMoveMode([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] System.String SymbolName, [System.Runtime.InteropServices.In()] System.Int32 InitialLocationX, [System.Runtime.InteropServices.In()] System.Int32 InitialLocationY);
 		/// <summary>
@@ -223,7 +223,7 @@ namespace ViewDraw
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(43)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-		[System.Runtime.InteropServices.TypeLibFunc((System.Int16)64)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		System.String GetPackagedAttributeValues([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] System.String ObjectName, [System.Runtime.InteropServices.In()] ViewDraw.VdObjectType ObjectType, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] System.String AttributeNameList);
 		/// <summary>
@@ -231,11 +231,11 @@ namespace ViewDraw
 		/// and must follow the server's signature.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(44)]
-		[System.Runtime.InteropServices.TypeLibFunc((System.Int16)64)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		System.Boolean SetPackagedAttributeValue([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] System.String ObjectName, [System.Runtime.InteropServices.In()] ViewDraw.VdObjectType ObjectType, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] System.String AttributeName, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] System.String AttributeValue, [System.Runtime.InteropServices.In()] System.Boolean IsOat, [System.Runtime.InteropServices.In()] System.Boolean SyncCms);
 		[System.Runtime.InteropServices.DispId(45)]
-		[System.Runtime.InteropServices.TypeLibFunc((System.Int16)64)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		System.Boolean DeletePackagedAttribute([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] System.String ObjectName, [System.Runtime.InteropServices.In()] ViewDraw.VdObjectType ObjectType, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] System.String AttributeName, [System.Runtime.InteropServices.In()] System.Boolean SyncCms);
 		/// <summary>
@@ -244,15 +244,15 @@ namespace ViewDraw
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(46)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-		[System.Runtime.InteropServices.TypeLibFunc((System.Int16)64)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		System.String GetAttributeValues([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] System.String ObjectName, [System.Runtime.InteropServices.In()] ViewDraw.VdObjectType ObjectType, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] System.String AttributeNameList);
 		[System.Runtime.InteropServices.DispId(47)]
-		[System.Runtime.InteropServices.TypeLibFunc((System.Int16)64)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		System.Boolean SetAttributeValue([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] System.String ObjectName, [System.Runtime.InteropServices.In()] ViewDraw.VdObjectType ObjectType, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] System.String AttributeName, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] System.String AttributeValue, [System.Runtime.InteropServices.In()] System.Boolean IsOat);
 		[System.Runtime.InteropServices.DispId(48)]
-		[System.Runtime.InteropServices.TypeLibFunc((System.Int16)64)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		System.Boolean DeleteAttribute([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] System.String ObjectName, [System.Runtime.InteropServices.In()] ViewDraw.VdObjectType ObjectType, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] System.String AttributeName);
 		[System.Runtime.InteropServices.DispId(49)]
@@ -265,7 +265,7 @@ namespace ViewDraw
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(51)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-		[System.Runtime.InteropServices.TypeLibFunc((System.Int16)64)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		ViewDraw.IVdComp AddComponentMoveModeEx([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] System.String SymbolName, [System.Runtime.InteropServices.In()] System.Int32 InitialLocationX, [System.Runtime.InteropServices.In()] System.Int32 InitialLocationY, [System.Runtime.InteropServices.In()] System.Boolean bAddNets, [System.Runtime.InteropServices.In()] System.Boolean bLabelNets);
 		/// <summary>
@@ -274,22 +274,22 @@ namespace ViewDraw
 		/// including when a call in between throws.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(52)]
-		[System.Runtime.InteropServices.TypeLibFunc((System.Int16)64)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void StartUndoTransaction();
 		[System.Runtime.InteropServices.DispId(53)]
-		[System.Runtime.InteropServices.TypeLibFunc((System.Int16)64)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void EndUndoTransaction();
 		[System.Runtime.InteropServices.DispId(55)]
-		[System.Runtime.InteropServices.TypeLibFunc((System.Int16)64)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		System.Boolean CheckIfWirUpToDateWithCDB();
 		/// <summary>
 		/// Unlike the corner-based Add members, this takes an origin plus a width and height.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(56)]
-		[System.Runtime.InteropServices.TypeLibFunc((System.Int16)64)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void SetBoundingBox([System.Runtime.InteropServices.In()] System.Int32 OriginX, [System.Runtime.InteropServices.In()] System.Int32 OriginY, [System.Runtime.InteropServices.In()] System.Int32 Width, [System.Runtime.InteropServices.In()] System.Int32 Height);
 		/// <summary>
@@ -326,7 +326,7 @@ namespace ViewDraw
 		/// this block.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(62)]
-		[System.Runtime.InteropServices.TypeLibFunc((System.Int16)64)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		System.Boolean IsValid();
 	}
@@ -336,7 +336,7 @@ namespace ViewDraw
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.Guid("AE729486-9683-11CE-8246-00001B4D36B5")]
-	[System.Runtime.InteropServices.TypeLibType((System.Int16)4160)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface IVdBox
 	{
 		/// <summary>
@@ -344,7 +344,7 @@ namespace ViewDraw
 		/// part of the server's name.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(6)]
-		[System.Runtime.InteropServices.TypeLibFunc((System.Int16)64)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void _SetSelected([System.Runtime.InteropServices.In()] System.Int32 Flag);
 		/// <summary>
@@ -365,11 +365,11 @@ namespace ViewDraw
 		/// stay declared because each one occupies a vtable slot.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(9)]
-		[System.Runtime.InteropServices.TypeLibFunc((System.Int16)64)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		System.Int32 _GetColor();
 		[System.Runtime.InteropServices.DispId(10)]
-		[System.Runtime.InteropServices.TypeLibFunc((System.Int16)64)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void _SetColor([System.Runtime.InteropServices.In()] System.Int32 newColor);
 		/// <summary>
@@ -398,11 +398,11 @@ namespace ViewDraw
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.Guid("AE729488-9683-11CE-8246-00001B4D36B5")]
-	[System.Runtime.InteropServices.TypeLibType((System.Int16)4160)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface IVdCircle
 	{
 		[System.Runtime.InteropServices.DispId(7)]
-		[System.Runtime.InteropServices.TypeLibFunc((System.Int16)64)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void _SetSelected([System.Runtime.InteropServices.In()] System.Int32 Flag);
 		/// <summary>
@@ -420,11 +420,11 @@ namespace ViewDraw
 		/// declared because it fixes the vtable slots.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10)]
-		[System.Runtime.InteropServices.TypeLibFunc((System.Int16)64)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void _SetColor([System.Runtime.InteropServices.In()] System.Int32 newColor);
 		[System.Runtime.InteropServices.DispId(11)]
-		[System.Runtime.InteropServices.TypeLibFunc((System.Int16)64)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		System.Int32 _GetColor();
 		/// <summary>

@@ -8,7 +8,7 @@ namespace ViewDraw
     /// Dispatch interface for drawing into a view. Integer drawing calls take their positions as
     /// plain ints, while the conversion and extent calls use variants passed by reference.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("02768321-EB56-11D1-BE0C-00A0C9204FDC")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("02768321-EB56-11D1-BE0C-00A0C9204FDC")]
     public interface IViewport
     {
         /// <summary>
@@ -79,22 +79,22 @@ namespace ViewDraw
     }
 
     /// <summary>
-    /// Wire line object created through COM. Members marked TypeLibFunc(0x40) are hidden in the
+    /// Wire line object created through COM. Members marked FHidden are hidden in the
     /// type library; SetObjectColor, GetObjectColor and SetAutomaticColor are the visible colour
     /// calls.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("74D83920-FF14-11D1-BE10-00A0C9204FDC")]
     public class LineClass : IVdLine, Line
     {
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(6)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(6)]
         public virtual extern void _SetSelected([In] int Flag);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(7)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(7)]
         public virtual extern int _GetColor();
         /// <summary>
         /// Hidden colour setter taking a raw int and returning a short status; the IColor setter is
         /// the visible path.
         /// </summary>
-        [TypeLibFunc(0x40), DispId(8), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(8), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern short _SetColor([In] int newColor);
         [DispId(9), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int GetNumPoints();
@@ -124,16 +124,16 @@ namespace ViewDraw
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("74D83916-FF14-11D1-BE10-00A0C9204FDC"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class LabelClass : IVdLabel, Label
     {
-        [DispId(12), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(12), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _SetSelected([In] int Flag);
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(13), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern IVdPoint GetLocation();
         [DispId(14), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetLocation([In] int X, [In] int Y);
-        [DispId(15), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(15), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int _GetColor();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x10)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x10)]
         public virtual extern void _SetColor([In] int newColor);
         [DispId(20), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetObjectColor([In, MarshalAs(UnmanagedType.Interface)] IColor newColor);
@@ -153,10 +153,10 @@ namespace ViewDraw
     [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("74D8391A-FF14-11D1-BE10-00A0C9204FDC"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class NetClass : IVdNet, Net
     {
-        [DispId(9), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(9), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _SetSelected([In] int Flag);
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(10), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(10), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern IVdAttr AddOat([In, MarshalAs(UnmanagedType.BStr)] string String);
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(11), MethodImpl(MethodImplOptions.InternalCall)]
@@ -174,9 +174,9 @@ namespace ViewDraw
         /// Unlike the hidden colour setters on the line and label classes, this one takes a VdColor
         /// enum rather than an int.
         /// </summary>
-        [DispId(15), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(15), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _SetColor([In] VdColor newColor);
-        [DispId(0x10), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x10), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int _GetColor();
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0x11), MethodImpl(MethodImplOptions.InternalCall)]
